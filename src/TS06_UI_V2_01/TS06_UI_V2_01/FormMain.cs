@@ -743,6 +743,10 @@ namespace TS06
         {
             timer_PKProc.Enabled = false;
 
+            // Mono never raises SerialPort.DataReceived: read the port here
+            if (serialPort.IsOpen && Type.GetType("Mono.Runtime") != null)
+                serialPort_DataReceived(sender, null);
+
             while (CDefineTS06.T_RPKQue.Count > 0)
             {
                 CRPacket RPK = CDefineTS06.T_RPKQue.Dequeue();
