@@ -54,12 +54,12 @@ namespace PelneMex.DynamicGraph
 
         public FormGraph(uint controlCount)
         {
+            listUCGraph.Clear();
             InitializeComponent();
             if (controlCount > C_MAX_CONTROL_CNT)   controlCount = C_MAX_CONTROL_CNT;
             rowCount = (int)Math.Round(Math.Sqrt(controlCount));
             colCount = (int)Math.Ceiling(Math.Sqrt(controlCount));
 
-            listUCGraph.Clear();
             for (int idx = 0; idx < controlCount; idx++)
             {
                 listUCGraph.Add(new UCGraph(idx));

@@ -882,7 +882,10 @@ namespace TS06
             if (m_ProgressMod != ProgressMod.None)
             {
                 if (++m_iProgessCnt > C_Progess_Delay_Cnt)
+                {
+                    EndProgress(Result.FAIL);
                     DisconnectProc();
+                }
             }
 
             timer_PKProc.Enabled = true;
