@@ -43,7 +43,7 @@ namespace TS06
             // FormProgress
             // 
             this.AcceptButton = this.btnOK;
-            this.ClientSize = new System.Drawing.Size(240, 84);
+            this.ClientSize = new System.Drawing.Size(240, 100);
             this.ControlBox = false;
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.btnOK);
