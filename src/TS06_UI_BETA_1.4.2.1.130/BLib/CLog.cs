@@ -51,20 +51,26 @@ namespace BLib
             s = t + msg;
 
             mLGGMutex.WaitOne();
-            //로그파일이 없으면 생성
-            if (!File.Exists(e))
+            try
             {
-                FileStream stream = new FileStream(e, FileMode.CreateNew);
-                stream.Close();
-            }
+                //로그파일이 없으면 생성
+                if (!File.Exists(e))
+                {
+                    FileStream stream = new FileStream(e, FileMode.CreateNew);
+                    stream.Close();
+                }
 
 
-            using (StreamWriter w = new StreamWriter(e, true))
-            {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                w.WriteLine(s);
+                using (StreamWriter w = new StreamWriter(e, true))
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    w.WriteLine(s);
+                }
             }
-            mLGGMutex.ReleaseMutex();
+            finally
+            {
+                mLGGMutex.ReleaseMutex();
+            }
         }
         public static void ERROUT(string msg)
         {
@@ -85,16 +91,22 @@ namespace BLib
             s = t + msg;
 
             mLGGMutex.WaitOne();
-            if (!File.Exists(e))
+            try
             {
-                FileStream stream = new FileStream(e, FileMode.CreateNew);
-                stream.Close();
+                if (!File.Exists(e))
+                {
+                    FileStream stream = new FileStream(e, FileMode.CreateNew);
+                    stream.Close();
+                }
+                using (StreamWriter w = new StreamWriter(e, true))
+                {
+                    w.WriteLine(s);
+                }
             }
-            using (StreamWriter w = new StreamWriter(e, true))
+            finally
             {
-                w.WriteLine(s);
+                mLGGMutex.ReleaseMutex();
             }
-            mLGGMutex.ReleaseMutex();
         }
         /// <summary>
         /// .dbg 파일 생성
@@ -126,21 +138,25 @@ namespace BLib
             s = t + msg;
 
             mDBGMutex.WaitOne();
-
-            //로그파일이 없으면 생성
-            if (!File.Exists(e))
+            try
             {
-                FileStream stream = new FileStream(e, FileMode.CreateNew);
-                stream.Close();
-            }
+                //로그파일이 없으면 생성
+                if (!File.Exists(e))
+                {
+                    FileStream stream = new FileStream(e, FileMode.CreateNew);
+                    stream.Close();
+                }
 
-            using (StreamWriter w = new StreamWriter(e, true))
+                using (StreamWriter w = new StreamWriter(e, true))
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    w.WriteLine(s);
+                }
+            }
+            finally
             {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                w.WriteLine(s);
+                mDBGMutex.ReleaseMutex();
             }
-
-            mDBGMutex.ReleaseMutex();
         }
         /// <summary>
         /// .dbg 파일 생성
@@ -169,7 +185,7 @@ namespace BLib
             //경로+날짜.log 파일형식
             const string dateFormat = "[DEBUG {0:D2}:{1:D2}:{2:D2}:{3:D3}] ";
             dt1 = string.Format(dateFormat, RightNow.Hour, RightNow.Minute, RightNow.Second, RightNow.Millisecond);
-            myLogPath = Application.StartupPath + "\\" + Application.ProductName + "_" + string.Format("{0:D4}{1:D2}{2:D2}", RightNow.Year, RightNow.Month, RightNow.Day) + ".dbg";
+            myLogPath = Application.StartupPath + "\\Log\\" + Application.ProductName + "_" + string.Format("{0:D4}{1:D2}{2:D2}", RightNow.Year, RightNow.Month, RightNow.Day) + ".dbg";
 
             for (int i = 0; i < size; i++)
             {
@@ -185,23 +201,26 @@ namespace BLib
 
 
             mDBGMutex.WaitOne();
-
-
-            //로그파일이 없으면 생성
-
-            if (File.Exists(myLogPath) == false)
+            try
             {
-                FileStream myLogFile = new FileStream(myLogPath, FileMode.CreateNew);
-                myLogFile.Close();
-            }
+                //로그파일이 없으면 생성
 
-            using (StreamWriter myLogFile = new StreamWriter(myLogPath, true)) // open file for writting
+                if (File.Exists(myLogPath) == false)
+                {
+                    FileStream myLogFile = new FileStream(myLogPath, FileMode.CreateNew);
+                    myLogFile.Close();
+                }
+
+                using (StreamWriter myLogFile = new StreamWriter(myLogPath, true)) // open file for writting
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    myLogFile.WriteLine(sMsg);
+                }
+            }
+            finally
             {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                myLogFile.WriteLine(sMsg);
+                mDBGMutex.ReleaseMutex();
             }
-
-            mDBGMutex.ReleaseMutex();
         }
         public static void ALOGOUT(string msg)
         {
@@ -227,20 +246,26 @@ namespace BLib
             e = m_sPath + @"\" + Application.ProductName + "_monitoring_" + string.Format("{0:D4}{1:D2}{2:D2}", dt.Year, dt.Month, dt.Day) + ".txt";
             s = t + msg;
             mLGGMutex.WaitOne();
-            //로그파일이 없으면 생성
-
-            if (File.Exists(e) == false)
+            try
             {
-                FileStream myLogFile = new FileStream(e, FileMode.CreateNew);
-                myLogFile.Close();
-            }
+                //로그파일이 없으면 생성
 
-            using (StreamWriter w = new StreamWriter(e, true)) // open file for writting
-            {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                w.WriteLine(s);
+                if (File.Exists(e) == false)
+                {
+                    FileStream myLogFile = new FileStream(e, FileMode.CreateNew);
+                    myLogFile.Close();
+                }
+
+                using (StreamWriter w = new StreamWriter(e, true)) // open file for writting
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    w.WriteLine(s);
+                }
             }
-            mLGGMutex.ReleaseMutex();
+            finally
+            {
+                mLGGMutex.ReleaseMutex();
+            }
         }
 
     }
