@@ -99,7 +99,10 @@ namespace PelneMex.DynamicGraph
         
         private void menuOption_Click(object sender, EventArgs e)
         {
-            new FormGraphOption().ShowDialog();
+            using (FormGraphOption formGraphOption = new FormGraphOption())
+            {
+                formGraphOption.ShowDialog();
+            }
         }
         #endregion
 
@@ -199,18 +202,30 @@ namespace PelneMex.DynamicGraph
             if (!File.Exists(strLogPath))
             {
                 logMutex.WaitOne();
-                FileStream stream = new FileStream(strLogPath, FileMode.CreateNew);
-                stream.Close();
-                logMutex.ReleaseMutex();
+                try
+                {
+                    FileStream stream = new FileStream(strLogPath, FileMode.CreateNew);
+                    stream.Close();
+                }
+                finally
+                {
+                    logMutex.ReleaseMutex();
+                }
             }
             string s = string.Format("[{0}][VALUE : {1}]", t.ToString(), value.ToString());
             logMutex.WaitOne();
-            using (StreamWriter w = new StreamWriter(strLogPath, true))
+            try
             {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                w.WriteLine(s);
+                using (StreamWriter w = new StreamWriter(strLogPath, true))
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    w.WriteLine(s);
+                }
             }
-            logMutex.ReleaseMutex();
+            finally
+            {
+                logMutex.ReleaseMutex();
+            }
         }
 
         private void Log(string graphName, double value)
@@ -228,18 +243,30 @@ namespace PelneMex.DynamicGraph
             if (!File.Exists(strLogPath))
             {
                 logMutex.WaitOne();
-                FileStream stream = new FileStream(strLogPath, FileMode.CreateNew);
-                stream.Close();
-                logMutex.ReleaseMutex();
+                try
+                {
+                    FileStream stream = new FileStream(strLogPath, FileMode.CreateNew);
+                    stream.Close();
+                }
+                finally
+                {
+                    logMutex.ReleaseMutex();
+                }
             }
             string s = string.Format("[{0}][VALUE : {1}]", t.ToString(), value.ToString());
             logMutex.WaitOne();
-            using (StreamWriter w = new StreamWriter(strLogPath, true))
+            try
             {
-                //경로_날짜.log 파일에 s내용 쓰기 
-                w.WriteLine(s);
+                using (StreamWriter w = new StreamWriter(strLogPath, true))
+                {
+                    //경로_날짜.log 파일에 s내용 쓰기 
+                    w.WriteLine(s);
+                }
             }
-            logMutex.ReleaseMutex();
+            finally
+            {
+                logMutex.ReleaseMutex();
+            }
         }
         #endregion
     }
