@@ -72,8 +72,8 @@ namespace TS06
             m_DicRegVal["11"] = new CRegData("11", "00", true, false, "Pat_B2", new string[8] { "PATTERN_B6_3", "PATTERN_B6_2", "PATTERN_B6_1", "PATTERN_B6_0", "PATTERN_B5_3", "PATTERN_B5_2", "PATTERN_B5_1", "PATTERN_B5_0" });
             m_DicRegVal["12"] = new CRegData("12", "00", true, false, "Pat_B3", new string[8] { "PATTERN_B8_3", "PATTERN_B8_2", "PATTERN_B8_1", "PATTERN_B8_0", "PATTERN_B7_3", "PATTERN_B7_2", "PATTERN_B7_1", "PATTERN_B7_0" });
             m_DicRegVal["13"] = new CRegData("13", "00", true, false, "PWM0", new string[8] { "PWM_OUT_CH4_7", "PWM_OUT_CH4_6", "PWM_OUT_CH4_5", "PWM_OUT_CH4_4", "PWM_OUT_CH4_3", "PWM_OUT_CH4_2", "PWM_OUT_CH4_1", "PWM_OUT_CH4_0" });
-            m_DicRegVal["14"] = new CRegData("14", "00", true, false, "PWM1", new string[8] { "PWM_OUT_CH5_7", "PWM_OUT_CH5_6", "PWM_OUT_CH5_5", "PWM_OUT_CH5_4", "PWM_OUT_CH5_3", "PWM_OUT_CH5_2", "PWM_OUT_CH5_1", "PWM_OUT_CH6_0" });
-            m_DicRegVal["15"] = new CRegData("15", "00", true, false, "PWM2", new string[8] { "PWM_OUT_CH6_7", "PWM_OUT_CH6_6", "PWM_OUT_CH6_5", "PWM_OUT_CH6_4", "PWM_OUT_CH6_3", "PWM_OUT_CH6_2", "PWM_OUT_CH6_1", "PWM_OUT_CH5_0" });
+            m_DicRegVal["14"] = new CRegData("14", "00", true, false, "PWM1", new string[8] { "PWM_OUT_CH5_7", "PWM_OUT_CH5_6", "PWM_OUT_CH5_5", "PWM_OUT_CH5_4", "PWM_OUT_CH5_3", "PWM_OUT_CH5_2", "PWM_OUT_CH5_1", "PWM_OUT_CH5_0" });
+            m_DicRegVal["15"] = new CRegData("15", "00", true, false, "PWM2", new string[8] { "PWM_OUT_CH6_7", "PWM_OUT_CH6_6", "PWM_OUT_CH6_5", "PWM_OUT_CH6_4", "PWM_OUT_CH6_3", "PWM_OUT_CH6_2", "PWM_OUT_CH6_1", "PWM_OUT_CH6_0" });
             m_DicRegVal["16"] = new CRegData("16", "00", false, false, "F_Duty0", new string[8] { "", "", "", "F_DUTY0_4", "F_DUTY0_3", "F_DUTY0_2", "F_DUTY0_1", "F_DUTY0_0" });
             m_DicRegVal["17"] = new CRegData("17", "00", false, false, "F_Duty1", new string[8] { "", "", "", "F_DUTY1_4", "F_DUTY1_3", "F_DUTY1_2", "F_DUTY1_1", "F_DUTY1_0" });
             m_DicRegVal["18"] = new CRegData("18", "00", false, false, "F_Duty2", new string[8] { "", "", "", "F_DUTY2_4", "F_DUTY2_3", "F_DUTY2_2", "F_DUTY2_1", "F_DUTY2_0" });

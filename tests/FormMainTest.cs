@@ -375,7 +375,7 @@ namespace TS06.Tests
 
             Click("TBar_Touch_Click");
             Assert.AreEqual("@RTE#", m_Board.ReadSent());
-            Receive("$RT02#$RP0202BC03E8#");
+            Receive("$RT02#$RP0703E803E8#$RP0202BC03E8#");
 
             DataGridView dgvMonitor = Get<DataGridView>("dgvMonitor");
             Assert.IsTrue(dgvMonitor[0, 2].Selected);
@@ -383,6 +383,7 @@ namespace TS06.Tests
             Assert.AreEqual("700", dgvMonitor[1, 2].Value.ToString());
             Assert.AreEqual("1000", dgvMonitor[2, 2].Value.ToString());
             Assert.AreEqual("30.00", dgvMonitor[3, 2].Value);
+            Assert.AreEqual("1000", dgvMonitor[1, 7].Value.ToString());
             StringAssert.EndsWith(" 2 1 700 1000 30.00", CRecvThreadTest.LastLogLine(".txt"));
 
             Get<ToolStripButton>("TBar_Touch").Checked = false;

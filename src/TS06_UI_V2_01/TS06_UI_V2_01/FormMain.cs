@@ -866,8 +866,10 @@ namespace TS06
                             break; 
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    CLog.ERROUT("[FormMainANSG08][timer_PKProc_Tick()][" + RPK.Kind + "]");
+                    CLog.ERROUT(ex.ToString());
                 }               
 
             }
@@ -988,6 +990,7 @@ namespace TS06
 
             dgvRegister[0, 0].Selected = false;
 
+            dgvMonitor.AllowUserToAddRows = false; // row 7 (ND) is a channel row, not the new row
             dgvMonitor.RowCount = 8;
             dgvMonitor[0, 0].Selected = false;
 
@@ -1267,7 +1270,7 @@ namespace TS06
 
             using (System.IO.StreamReader file = new System.IO.StreamReader(openFileDialog.FileName))
             {
-                sRegData = file.ReadLine();
+                sRegData = file.ReadLine() ?? "";
             }
 
             CDefineTS06.T_Register.setVals(sRegData.Length / 4, sRegData);
