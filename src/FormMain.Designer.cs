@@ -1229,8 +1229,8 @@ namespace TS06
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "TS06";
-            this.Load += new System.EventHandler(this.FormMainsx9300_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMainsx9300_FormClosed);
+            this.Load += new System.EventHandler(this.FormMain_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMain_FormClosed);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.toolStrip.ResumeLayout(false);

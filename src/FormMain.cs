@@ -104,7 +104,7 @@ namespace TS06
 
         }
 
-        private void FormMainsx9300_Load(object sender, EventArgs e)
+        private void FormMain_Load(object sender, EventArgs e)
         {
              // Receive Thread instance & Start
             m_RTH = new CRecvThread();
@@ -130,7 +130,7 @@ namespace TS06
             txtChipID.Text = chipID;
         }
 
-        private void FormMainsx9300_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             FM_Disconnect_Click(sender, e);
             m_RecvDataThread.Abort();
@@ -212,7 +212,7 @@ namespace TS06
             }
             catch (Exception ex)
             {
-                CLog.ERROUT("[FormMainANSG08][FM_Disconnect_Click()]");
+                CLog.ERROUT("[FormMain][FM_Disconnect_Click()]");
                 CLog.ERROUT(ex.ToString());                
             }
 
@@ -622,7 +622,7 @@ namespace TS06
             }
             catch (Exception ex)
             {
-                CLog.ERROUT("[FormMainANSG08][SendData()][Write Data:" + PKStr + "]");
+                CLog.ERROUT("[FormMain][SendData()][Write Data:" + PKStr + "]");
                 CLog.ERROUT(ex.ToString());
 
                 if (m_ProgressMod != ProgressMod.None)
@@ -868,7 +868,7 @@ namespace TS06
                 }
                 catch (Exception ex)
                 {
-                    CLog.ERROUT("[FormMainANSG08][timer_PKProc_Tick()][" + RPK.Kind + "]");
+                    CLog.ERROUT("[FormMain][timer_PKProc_Tick()][" + RPK.Kind + "]");
                     CLog.ERROUT(ex.ToString());
                 }               
 
