@@ -172,8 +172,7 @@ namespace TS06
         /// </summary>
         public string getReadStr()
         {
-            int cnt = C_REG_CNT;                                           // 레지스터 개수
-            m_sData = string.Format("{0:X2}", cnt);
+            m_sData = string.Format("{0:X2}", C_REG_CNT);                  // 레지스터 개수
 
             for (int i = 0; i < C_REG_CNT; i++)
             {
@@ -186,9 +185,7 @@ namespace TS06
         }
         public string getWriteStr()
         {
-            int cnt = C_REG_CNT;                                           // 레지스터 개수
-
-            m_sData = string.Format("{0:X2}", cnt);
+            m_sData = string.Format("{0:X2}", C_REG_CNT);                  // 레지스터 개수
 
             for (int i = 0; i < C_REG_CNT; i++)
             {
@@ -201,10 +198,7 @@ namespace TS06
 
         public string getWriteStr_ICEEPRom()
         {
-            int cnt = 0;                                           // 레지스터 개수
-
-            cnt = C_REG_CNT;
-            m_sData = string.Format("{0:X2}", cnt);
+            m_sData = string.Format("{0:X2}", C_REG_CNT);                  // 레지스터 개수
 
             for (int i = 0; i < C_REG_CNT; i++)
             {

@@ -18,7 +18,7 @@ namespace TS06
         private const int C_BaseInfo_Fail_MaxCnt = 5;
         private const int C_Progess_Delay_Cnt = 300;
         private const int C_DGV_ROW_CNT = 11;        // DataGridView Row Count
-        private const int C_REG_CNT = 31;            // Register Count
+        private const int C_REG_CNT = CRegister.C_REG_CNT;    // Register Count
         #endregion
 
         #region Member Variable(Private)
@@ -900,7 +900,7 @@ namespace TS06
             dgvMonitor[2, ch].Value = refCount;
 
             if (refCount > 0)
-                temp = ((double)refCount - (double)senCount) / (double)refCount * 100.0;
+                temp = (refCount - senCount) / (double)refCount * 100.0;
 
             dgvMonitor[3, ch].Value = string.Format("{0:0.00}", temp);
 
@@ -965,8 +965,7 @@ namespace TS06
             dgvRegister.RowCount = C_DGV_ROW_CNT;
 
             // init
-            int iCnt = C_REG_CNT;
-            for (int i = 0; i < iCnt; i++)
+            for (int i = 0; i < C_REG_CNT; i++)
             {
                 CRegData regData = CDefineTS06.T_Register.getData(CRegister.C_REG_ADDR[i]);
                 if (CDefine.T_LoginID == CDefine.LOGIN_ID.Admin ||
@@ -1013,8 +1012,7 @@ namespace TS06
             int iCols = 0;
             int iRows = 0;
 
-            int iCnt = C_REG_CNT;
-            for (int i = 0; i < iCnt; i++)
+            for (int i = 0; i < C_REG_CNT; i++)
             {
                 CRegData regData = CDefineTS06.T_Register.getData(CRegister.C_REG_ADDR[i]);
                 if (CDefine.T_LoginID == CDefine.LOGIN_ID.Admin ||
@@ -1111,7 +1109,7 @@ namespace TS06
             {
                 try
                 {
-                    iRegVal = Convert.ToInt16((string)dgvRegister.Rows[row].Cells[col].Value, 16);
+                    iRegVal = Convert.ToInt16(workStr, 16);
                 }
                 catch (Exception)
                 {

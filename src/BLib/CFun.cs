@@ -13,7 +13,7 @@ namespace BLib
         {
             for (int i = 0; i < BinArr.Length; i++)
             {
-                BinArr[i] = (((value >> i) & 1) == 1) ? true : false;
+                BinArr[i] = ((value >> i) & 1) == 1;
             }
         }
 

@@ -195,7 +195,7 @@ namespace PelneMex.DynamicGraph
             if (logOption == LogOptions.HourlyFiles)timelog = string.Format("_{0:D4}{1:D2}{2:D2}{3:D2}", t.Year, t.Month, t.Day, t.Hour);
             else timelog = string.Format("_{0:D4}{1:D2}{2:D2}", t.Year, t.Month, t.Day);
 
-            string strLogPath = logPath + graphName.ToString()+timelog+".txt";
+            string strLogPath = logPath + graphName+timelog+".txt";
 
             //로그파일이 없으면 생성
 
@@ -236,7 +236,7 @@ namespace PelneMex.DynamicGraph
             if (logOption == LogOptions.HourlyFiles) timelog = string.Format("_{0:D4}{1:D2}{2:D2}{3:D2}", t.Year, t.Month, t.Day, t.Hour);
             else timelog = string.Format("_{0:D4}{1:D2}{2:D2}", t.Year, t.Month, t.Day);
 
-            string strLogPath = logPath + graphName.ToString() + timelog + ".txt";
+            string strLogPath = logPath + graphName + timelog + ".txt";
 
             //로그파일이 없으면 생성
 
